@@ -1,0 +1,7 @@
+namespace LCAppExample.ViewModels
+{
+    public class BarChartViewModel
+    {
+        public string Title => "Bar Chart";
+    }
+}
