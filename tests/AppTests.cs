@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
 using LCAppExample.Droid;
 using Xamarin.Forms;
 using Xunit;
@@ -13,6 +15,23 @@ namespace LCAppExample.Tests
         public void StartShowsTheBarChartPage()
         {
             Assert.Equal("Bar Chart", Shell.Current.CurrentPage.Title);
+        }
+
+        [Fact]
+        public void BarChartButtonClearsThenDrawsTheChartInTheAsset()
+        {
+            var browser = Shell.Current.CurrentPage.FindByName<WebView>("Browser");
+            var scripts = new List<string>();
+            ((IWebViewController)browser).EvaluateJavaScriptRequested += script =>
+            {
+                scripts.Add(script);
+                return Task.FromResult<string>(null);
+            };
+
+            ((IButtonController)((StackLayout)browser.Parent.Parent).Children[0]).SendClicked();
+
+            Assert.Equal("file:///android_asset/sample.html", ((UrlWebViewSource)browser.Source).Url);
+            Assert.Equal(new[] { "javascript:ClearAll()", "javascript:createBarChart()" }, scripts);
         }
     }
 }
