@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using LCAppExample.Droid;
+using LCAppExample.Views;
 using Xamarin.Forms;
 using Xunit;
 
@@ -32,6 +34,16 @@ namespace LCAppExample.Tests
 
             Assert.Equal("file:///android_asset/sample.html", ((UrlWebViewSource)browser.Source).Url);
             Assert.Equal(new[] { "javascript:ClearAll()", "javascript:createBarChart()" }, scripts);
+        }
+
+        [Fact]
+        public async Task ItemDetailRouteShowsTheDecodedItem()
+        {
+            await Shell.Current.GoToAsync("ItemDetailPage?Text=Milk&Description=Two%20litres");
+
+            var page = Assert.IsType<ItemDetailPage>(Shell.Current.CurrentPage);
+            Assert.Equal(new[] { "Text:", "Milk", "Description:", "Two litres" },
+                ((StackLayout)page.Content).Children.Cast<Label>().Select(label => label.Text));
         }
     }
 }
