@@ -33,7 +33,7 @@ namespace Xamarin.Forms
 
             // Sizes in scaled pixels, in the order of NamedSize.
             public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) =>
-                new double[] { 14, 10, 12, 14, 18, 22, 16, 32, 20, 16, 12 }[(int)size];
+                new double[] { 14, 10, 12, 16, 20, 16, 32, 22, 18, 12 }[(int)size];
 
             public Ticker CreateTicker() => throw new NotSupportedException();
             public string GetHash(string input) => throw new NotSupportedException();
